@@ -42,7 +42,7 @@ namespace VELTATIA.TRS.Validation.Region.Europe.V3_1.Logic
         #endregion
 
         #region Public Methods
-        #region Create Instance
+        #region Dispose
 
         /// <summary>
         /// Empty because this class holds nothing of its own to release.
